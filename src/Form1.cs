@@ -124,12 +124,13 @@ namespace LC_Meter
                     serialPort.BaudRate = Convert.ToInt32(cBbaudrate.Text);
                     // Enum.Parse accepts a member name or its number. "None", "Even", "Odd",
                     // "Mark" and "Space" match Parity names, and stop bits "1" and "2" map by
-                    // number to One and Two. Any other text throws, and the outer catch reports
-                    // it.
+                    // number to One and Two; "1.5" is OnePointFive. The handshake box lists its
+                    // choices in the enum's order. Any other text throws, and the outer catch
+                    // reports it.
                     serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), cBparity.Text);
                     serialPort.DataBits = (int)(Convert.ToInt16(cBdatabits.Text));
-                    serialPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), cBstopbits.Text);
-                    serialPort.Handshake = (Handshake)Enum.Parse(typeof(Handshake), cBhandshake.Text);
+                    serialPort.StopBits = cBstopbits.Text == "1.5" ? StopBits.OnePointFive : (StopBits)Enum.Parse(typeof(StopBits), cBstopbits.Text);
+                    serialPort.Handshake = (Handshake)cBhandshake.Items.IndexOf(cBhandshake.Text);
 
 
                     serialPort.ReadTimeout = 500;
