@@ -19,11 +19,15 @@ namespace LC_Meter.Tests
         private const string ProgramEnd = "/dev/ttyUSB90";
         private const string DeviceEnd = "/tmp/lcmeter-test-device";
 
-        private readonly Process socat = Process.Start("socat", "PTY,raw,echo=0,link=" + ProgramEnd + " PTY,raw,echo=0,link=" + DeviceEnd);
+        private readonly Process socat;
         private readonly SerialPort device = new SerialPort(DeviceEnd) { ReadTimeout = 5000 };
 
         public SerialTests()
         {
+            // A run cut short leaves its links behind, and Mono's File.Exists is true for a dangling link.
+            File.Delete(ProgramEnd);
+            File.Delete(DeviceEnd);
+            socat = Process.Start("socat", "PTY,raw,echo=0,link=" + ProgramEnd + " PTY,raw,echo=0,link=" + DeviceEnd);
             for (int wait = 0; !(File.Exists(ProgramEnd) && File.Exists(DeviceEnd)); wait++)
             {
                 Assert.True(wait < 100, "socat made no pseudo-terminal pair");
@@ -38,6 +42,8 @@ namespace LC_Meter.Tests
             device.Close();
             socat.Kill();
             socat.WaitForExit();
+            File.Delete(ProgramEnd);
+            File.Delete(DeviceEnd);
         }
 
         private SerialPort Port
