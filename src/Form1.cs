@@ -64,6 +64,7 @@ namespace LC_Meter
 
             // Set the autoranging label to flash
             timer1.Elapsed += (s_, e_) => timer1_Tick();   // handle Elapsed event
+            timer1.SynchronizingObject = this;             // raise it on the UI thread
 
             catalog_empty = true;
 
@@ -223,9 +224,10 @@ namespace LC_Meter
 
         private void serialPort_DataReceived(object sender,       System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            // DataReceived runs on a thread-pool thread, and this turns off the cross-thread check
-            // so the rich text box can be written from it. rTBrx_TextChanged, and all the label,
-            // grid and timer updates it makes, then run on that same thread.
+            // DataReceived runs on a thread-pool thread. The cross-thread check is turned off as
+            // before, and the line is handed to the form's UI thread below, where the rich text box
+            // is written. rTBrx_TextChanged, and all the label, grid and timer updates it makes,
+            // then run on that thread too.
             CheckForIllegalCrossThreadCalls = false;
 
             try
@@ -243,12 +245,23 @@ namespace LC_Meter
                 // Each AppendText raises TextChanged. The parser sees the device line only on this
                 // first call, while it is still the last line. After the line break below, the
                 // last line is empty and matches no command.
-                rTBrx.AppendText(RxNewLine);
-                rTBrx.AppendText("\r\n");
+                String line = RxNewLine;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    rTBrx.AppendText(line);
+                    rTBrx.AppendText("\r\n");
 
-                rTBrx.ScrollToCaret();
+                    rTBrx.ScrollToCaret();
+                });
             }
             catch (TimeoutException ex) 
+            {
+            }
+            catch (InvalidOperationException ex)
+            {
+                // The port was closed, or the form was closed, while this line was arriving.
+            }
+            catch (IOException ex)
             {
             }
         }
@@ -416,7 +429,7 @@ namespace LC_Meter
                 // Example: "945.32" gives "5.32", then 532. The TrackBar takes 0 to 1000, so the
                 // four characters must parse as a number no larger than 10.00, or setting Value
                 // throws.
-                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num) * 100) );         // Round up scaling for visibility 
+                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
 
                 tBmeasure.Value = rangeExponent;
 
@@ -527,7 +540,7 @@ namespace LC_Meter
 
                 // Same scaling as for C. The last four characters of "12.47" give 1247, which is
                 // above the TrackBar maximum of 1000.
-                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num) * 100) );         // Round up scaling for visibility 
+                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
                 tBmeasure.Value = rangeExponent;
 
                 lMeasured.Text = "L= " + getBetween(textRX, "L= ", "]") + "]";                                 // write to measurement label
@@ -602,7 +615,7 @@ namespace LC_Meter
         // make label flash
         private void timer1_Tick()
         {
-            // Called from the timer's Elapsed event, which runs on a thread-pool thread.
+            // Called from the timer's Elapsed event, which SynchronizingObject raises on the UI thread.
             if (lAutoranging.Visible == true)
             {
                 lAutoranging.Visible = false;

@@ -37,6 +37,15 @@ namespace LC_Meter.Tests
             typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
         }
 
+        /// <summary>Runs the form's message loop for the given time, as Application.Run does.</summary>
+        protected static void Pump(int milliseconds)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; System.Threading.Thread.Sleep(10))
+            {
+                Application.DoEvents();
+            }
+        }
+
         protected void Feed(params string[] lines)
         {
             RichTextBox rx = Get<RichTextBox>("rTBrx");

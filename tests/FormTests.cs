@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,6 +19,21 @@ namespace LC_Meter.Tests
         private void MeasureL()
         {
             Feed("Measuring Inductance >>>>", "L= 3.30 [uH]", "LM Done !");
+        }
+
+        /// <summary>Feeds the lines as the form runs under a locale whose decimal separator is a comma.</summary>
+        private void FeedUnderDecimalComma(params string[] lines)
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Feed(lines);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         private static string[] Row(DataGridView grid, int index)
@@ -84,6 +101,23 @@ namespace LC_Meter.Tests
             Assert.True(Get<TrackBar>("tBmeasure").Visible);
             Assert.True(form.timer1.Enabled);
 
+            // "Autoranging" flashes, and only the form's thread touches it.
+            Thread formThread = Thread.CurrentThread;
+            int flashes = 0, offThread = 0;
+            Get<Label>("lAutoranging").VisibleChanged += (s, e) =>
+            {
+                flashes++;
+                offThread += Thread.CurrentThread == formThread ? 0 : 1;
+            };
+            Pump(700);
+            Assert.True(flashes > 1);
+            Assert.Equal(0, offThread);
+
+            Feed("Measuring Capacitance >>>>");
+            FeedUnderDecimalComma("C= 945.32 [nF]");
+            Assert.Equal(532, Get<TrackBar>("tBmeasure").Value);
+            Assert.Equal("C= 945.32 [nF]", Get<Label>("lMeasured").Text);
+
             Feed("CM Done !");
             Assert.False(form.timer1.Enabled);
             Assert.False(Get<Label>("lAutoranging").Visible);
@@ -98,6 +132,11 @@ namespace LC_Meter.Tests
             Assert.Equal("L= 3.30 [uH]", Get<Label>("lMeasured").Text);
             Assert.Equal(330, Get<TrackBar>("tBmeasure").Value);
             Assert.True(form.timer1.Enabled);
+
+            Feed("Measuring Inductance >>>>");
+            FeedUnderDecimalComma("L= 3.30 [uH]");
+            Assert.Equal(330, Get<TrackBar>("tBmeasure").Value);
+            Assert.Equal("L= 3.30 [uH]", Get<Label>("lMeasured").Text);
 
             Feed("LM Done !");
             Assert.False(form.timer1.Enabled);

@@ -51,6 +51,13 @@ namespace LC_Meter.Tests
             get { return Get<SerialPort>("serialPort"); }
         }
 
+        /// <summary>Raises DataReceived as the driver does, with arguments that only it can make.</summary>
+        private void RaiseDataReceived()
+        {
+            Raise("serialPort_DataReceived", Port, (EventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null));
+        }
+
         /// <summary>Chooses the pty in the COM Port list as a user does, which sets the defaults.</summary>
         private void ChooseThePort()
         {
@@ -90,6 +97,9 @@ namespace LC_Meter.Tests
             Assert.False(Get<Label>("lMeasured").Visible);
             Assert.False(Get<Label>("lAutoranging").Visible);
             Assert.True(Get<PictureBox>("pBnoConnection").Visible);
+
+            // An event that the driver raised as the port closed finds it closed.
+            RaiseDataReceived();
         }
 
         [Fact]
@@ -125,10 +135,17 @@ namespace LC_Meter.Tests
                 Thread.Sleep(50);
             }
 
-            // The driver raises the event with arguments that only it can make.
-            Raise("serialPort_DataReceived", Port, (EventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
-                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null));
-            Assert.Equal(new[] { "LC-Meter.ioConnected.OK", "" }, Get<RichTextBox>("rTBrx").Lines);
+            // The driver raises the event on a thread of its own; the box is written on the form's.
+            RichTextBox rx = Get<RichTextBox>("rTBrx");
+            Thread formThread = Thread.CurrentThread;
+            int offThread = 0;
+            rx.TextChanged += (s, e) => offThread += Thread.CurrentThread == formThread ? 0 : 1;
+            Thread driver = new Thread(RaiseDataReceived);
+            driver.Start();
+            Assert.True(driver.Join(5000), "the event did not return");
+            Pump(100);
+            Assert.Equal(new[] { "LC-Meter.ioConnected.OK", "" }, rx.Lines);
+            Assert.Equal(0, offThread);
             Assert.False(Get<PictureBox>("pBnoConnection").Visible);
         }
 

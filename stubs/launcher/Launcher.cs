@@ -1,6 +1,7 @@
 // Stand-in for the Windows serial driver's event thread, which Mono on Linux lacks. It runs
 // LC_Meter.exe, built beside it, in this process and, whenever an open SerialPort held by an
-// open form has bytes waiting, raises that port's DataReceived on the form's UI thread.
+// open form has bytes waiting, raises that port's DataReceived on this stand-in's own thread, as
+// the driver raises it on a thread of its own.
 using System;
 using System.IO.Ports;
 using System.Reflection;
@@ -34,17 +35,14 @@ namespace LC_Meter
                 {
                     foreach (Form form in Application.OpenForms)
                     {
-                        form.Invoke((MethodInvoker)delegate
+                        foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
                         {
-                            foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
+                            SerialPort port = field.GetValue(form) as SerialPort;
+                            if (port != null && port.IsOpen && port.BytesToRead > 0)
                             {
-                                SerialPort port = field.GetValue(form) as SerialPort;
-                                if (port != null && port.IsOpen && port.BytesToRead > 0)
-                                {
-                                    onDataReceived.Invoke(port, charsReceived);
-                                }
+                                onDataReceived.Invoke(port, charsReceived);
                             }
-                        });
+                        }
                     }
                 }
                 catch (Exception)
