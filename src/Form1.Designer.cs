@@ -646,7 +646,7 @@ namespace LC_Meter
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "LC Meter API v1.0";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmRender_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.tBmeasure)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewC)).EndInit();

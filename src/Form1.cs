@@ -270,7 +270,7 @@ namespace LC_Meter
 
 
 
-        private void FrmRender_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void Form1_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             
             if (serialPort.IsOpen == true)
