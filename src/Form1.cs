@@ -429,9 +429,9 @@ namespace LC_Meter
                 // Example: "945.32" gives "5.32", then 532. The TrackBar takes 0 to 1000, so the
                 // four characters must parse as a number no larger than 10.00, or setting Value
                 // throws.
-                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
+                int trackBarValue = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
 
-                tBmeasure.Value = rangeExponent;
+                tBmeasure.Value = trackBarValue;
 
 
                 // The label is rebuilt with its closing bracket restored. Example: "C= 945.32
@@ -540,8 +540,8 @@ namespace LC_Meter
 
                 // Same scaling as for C. The last four characters of "12.47" give 1247, which is
                 // above the TrackBar maximum of 1000.
-                int rangeExponent = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
-                tBmeasure.Value = rangeExponent;
+                int trackBarValue = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
+                tBmeasure.Value = trackBarValue;
 
                 lMeasured.Text = "L= " + getBetween(textRX, "L= ", "]") + "]";                                 // write to measurement label
             }
@@ -673,10 +673,10 @@ namespace LC_Meter
 
 
 
-                        string firstChar = lMeasured.Text;
+                        string measuredText = lMeasured.Text;
 
                         // The first letter of the shown reading decides which table receives it.
-                        if (firstChar.Substring(0, 1) == "C")
+                        if (measuredText.Substring(0, 1) == "C")
                         {
                             // Catalog Parts using DataGridView
                             int index = dataGridViewC.Rows.Add();
@@ -696,7 +696,7 @@ namespace LC_Meter
                             btnExport.Visible = true;
 
                         }
-                        else if (firstChar.Substring(0, 1) == "L")
+                        else if (measuredText.Substring(0, 1) == "L")
                         {
                             catalog_empty = false;
 
@@ -769,7 +769,7 @@ namespace LC_Meter
                 // save log in TXT file
                 try
                 {
-                    DateTime wakeUp = DateTime.Now;
+                    DateTime now = DateTime.Now;
 
                     // ------------
                     // Data block
@@ -797,13 +797,13 @@ namespace LC_Meter
                         // -------------
                         save2file_str += "Created by LC Meter API on: ";
                         // Example footer time: "05-03-21  at: 14:07:09".
-                        save2file_str += wakeUp.ToString("dd-MM-yy  at: HH:mm:ss");
+                        save2file_str += now.ToString("dd-MM-yy  at: HH:mm:ss");
 
 
                         // The time is formatted first and colons, dashes and spaces are then
                         // removed, since colons are not allowed in Windows file names. Example:
                         // 14:07:09 on 5 March 2021 gives "LC_catalog 140709_050321".
-                        catalog_filename = "LC_catalog " + wakeUp.ToString("HH:mm:ss_dd-MM-yy").Replace("-", "").Replace(":", "").Replace(" ", "");
+                        catalog_filename = "LC_catalog " + now.ToString("HH:mm:ss_dd-MM-yy").Replace("-", "").Replace(":", "").Replace(" ", "");
 
 
 
@@ -849,7 +849,7 @@ namespace LC_Meter
                 {
                     debug_str = rTBrx.Text;
 
-                    DateTime wakeUp = DateTime.Now;
+                    DateTime now = DateTime.Now;
 
 
 
@@ -871,14 +871,14 @@ namespace LC_Meter
                     // Footer block
                     // -------------
                     debug_str += "Created by LC Meter API on: ";
-                    debug_str += wakeUp.ToString("dd-MM-yy  at: HH:mm:ss");
+                    debug_str += now.ToString("dd-MM-yy  at: HH:mm:ss");
 
 
 
 
                     // The trailing space in the format is removed along with the separators,
                     // giving names like "LC_debug 140709_050321".
-                    debug_filename = "LC_debug " + wakeUp.ToString("HH:mm:ss_dd-MM-yy ").Replace("-", "").Replace(":", "").Replace(" ", "");
+                    debug_filename = "LC_debug " + now.ToString("HH:mm:ss_dd-MM-yy ").Replace("-", "").Replace(":", "").Replace(" ", "");
 
 
 
