@@ -121,7 +121,7 @@ namespace LC_Meter
                 // The same button opens the port when it is closed and closes it when it is open.
                 if (!serialPort.IsOpen)
                 {
-                    serialPort.PortName = Convert.ToString(cBport.Text);
+                    serialPort.PortName = cBport.Text;
                     serialPort.BaudRate = Convert.ToInt32(cBbaudrate.Text);
                     // Enum.Parse accepts a member name or its number. "None", "Even", "Odd",
                     // "Mark" and "Space" match Parity names, and stop bits "1" and "2" map by
@@ -129,7 +129,7 @@ namespace LC_Meter
                     // choices in the enum's order. Any other text throws, and the outer catch
                     // reports it.
                     serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), cBparity.Text);
-                    serialPort.DataBits = (int)(Convert.ToInt16(cBdatabits.Text));
+                    serialPort.DataBits = Convert.ToInt16(cBdatabits.Text);
                     serialPort.StopBits = cBstopbits.Text == "1.5" ? StopBits.OnePointFive : (StopBits)Enum.Parse(typeof(StopBits), cBstopbits.Text);
                     serialPort.Handshake = (Handshake)cBhandshake.Items.IndexOf(cBhandshake.Text);
 
