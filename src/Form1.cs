@@ -538,8 +538,7 @@ namespace LC_Meter
 
                 String mystring_num = mystring.Substring(mystring.Length - 4);                           // only number
 
-                // Same scaling as for C. The last four characters of "12.47" give 1247, which is
-                // above the TrackBar maximum of 1000.
+                // Same scaling as for C. Example: "12.47" gives "2.47", then 247.
                 int trackBarValue = (int)Math.Ceiling( (Convert.ToSingle(mystring_num, System.Globalization.CultureInfo.InvariantCulture) * 100) );         // Round up scaling for visibility 
                 tBmeasure.Value = trackBarValue;
 
